@@ -78,6 +78,7 @@ namespace ZendeLin
             IXLETOR_ToolTipString = "请输入数字!";          
             tt = new ToolTip();
             tt.IsBalloon = true;
+            this.MouseHover += new EventHandler(IXLETORTextBox_num_MouseHover);
         }
         /// <summary>
         /// Each hover builds a new ToolTip; the tt field made in the constructor is not used here.
