@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,12 +11,15 @@ namespace ZendeLin.Tests
 {
     public class TextBoxnumTests : IDisposable
     {
+        readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         readonly Form form = new Form();
         readonly IXLETOR_TextBoxnum box = new IXLETOR_TextBoxnum();
         readonly Button other = new Button();
 
         public TextBoxnumTests()
         {
+            // The box compares keys with the current culture's decimal separator.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN");
             form.Controls.Add(box);
             form.Controls.Add(other);
             form.Show();
@@ -24,6 +29,7 @@ namespace ZendeLin.Tests
         public void Dispose()
         {
             form.Dispose();
+            Thread.CurrentThread.CurrentCulture = culture;
         }
 
         [Fact]
