@@ -111,10 +111,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// </summary>
         public void DataBindCrossTable(IEnumerable dataSource, string seriesGroupByField, string xField, string yFields, string otherFields)
         {
-            if (dataSource == null)
-            {
-                throw new ArgumentNullException("dataSource");
-            }
             string[] yNames = yFields.Split(',');
             string[] others = string.IsNullOrEmpty(otherFields) ? new string[0] : otherFields.Split(',');
             foreach (object row in dataSource)
