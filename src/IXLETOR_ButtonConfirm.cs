@@ -10,8 +10,8 @@ namespace ZendeLin
     {
 
         /// <summary>
-        /// The getter caches the current text in str_text. OnPaint writes that cached value back
-        /// before every paint.
+        /// The getter and the setter cache the current text in str_text. OnPaint writes that cached
+        /// value back before every paint.
         /// </summary>
         public override string Text
         {
@@ -23,6 +23,7 @@ namespace ZendeLin
             set
             {
                 base.Text = value;
+                str_text = base.Text;
             }
         }
         string str_text = "";
@@ -47,8 +48,8 @@ namespace ZendeLin
 
         protected override void OnPaint(PaintEventArgs pevent)
         {
-            // Text is reset to the value captured the last time the getter ran, or to the
-            // constructor default.
+            // Text is reset to the value captured the last time the getter or the setter ran, or
+            // to the constructor default.
             Text = str_text;
             base.OnPaint(pevent);
         }

@@ -29,6 +29,7 @@ namespace ZendeLin
             set
             {
                 base.Text = value;
+                str_text = base.Text;
             }
         }
         string str_text = "";

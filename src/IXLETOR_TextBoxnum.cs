@@ -136,7 +136,10 @@ namespace ZendeLin
                 string keyInput = e.KeyChar.ToString();
 
                 // A selection is deleted before the checks run unless the key is Backspace (8), so
-                // the max test sees the text the key will really produce.
+                // the max test sees the text the key will really produce; a rejected key gets the
+                // text and the selection back at the end.
+                string textBeforeKey = this.Text;
+                int selectionStartBeforeKey = this.SelectionStart, selectionLengthBeforeKey = this.SelectionLength;
                 if (this.SelectionLength > 0 && e.KeyChar != 8)
                 {
                     //判断是否有选定的文本
@@ -161,12 +164,11 @@ namespace ZendeLin
                     }
                     else
                     {
-                        temstr = this.Text.Trim() + keyInput;
+                        temstr = this.Text.Insert(this.SelectionStart, keyInput).Trim();
                     }
-                    // The limit check appends the key at the end, even when the caret is
-                    // elsewhere. For max 99999 and text "1234", typing 5 tests 12345 and is
-                    // allowed, while typing 6 on "12345" tests 123456 and is blocked.
-                    if (IXLETOR_MaxNum < decimal.Parse(temstr))
+                    // The limit check puts the key at the caret, as typing will. Text that is not
+                    // a number, such as pasted text, is left to Validating or Leave.
+                    if (decimal.TryParse(temstr, out decimal temnum) && IXLETOR_MaxNum < temnum)
                     {
                         e.Handled = true;
                         System.Windows.Forms.MessageBox.Show("超过允许输入的最大值：" + IXLETOR_MaxNum.ToString());
@@ -185,7 +187,7 @@ namespace ZendeLin
                     // the culture separator.
                     if (keyInput.Equals(decimalSeparator) && (this.Text + keyInput).IndexOf(".") == (this.Text + keyInput).LastIndexOf("."))
                     {
-                        temstr += keyInput;
+                        temstr = this.Text.Insert(this.SelectionStart, keyInput).Trim();
                     }
                     else if (keyInput.Equals(decimalSeparator) && (this.Text + keyInput).IndexOf(".") != (this.Text + keyInput).LastIndexOf("."))
                     {
@@ -193,11 +195,11 @@ namespace ZendeLin
                     }
                     else if (!keyInput.Equals(decimalSeparator))
                     {
-                        temstr += keyInput;
+                        temstr = this.Text.Insert(this.SelectionStart, keyInput).Trim();
                     }
-                    // Parses with the current culture, so temstr must hold a number that culture
-                    // reads.
-                    if (IXLETOR_MaxNum < decimal.Parse(temstr))
+                    // Parses with the current culture; text that culture does not read as a number
+                    // is left to Validating or Leave.
+                    if (decimal.TryParse(temstr, out decimal temnum) && IXLETOR_MaxNum < temnum)
                     {
                         e.Handled = true;
                         System.Windows.Forms.MessageBox.Show("超过允许输入的最大值：" + IXLETOR_MaxNum.ToString());
@@ -231,7 +233,11 @@ namespace ZendeLin
                     m_eb.Show();
                     e.Handled = true;
                 }
-
+                if (e.Handled && e.KeyChar != 8 && selectionLengthBeforeKey > 0)
+                {
+                    this.Text = textBeforeKey;
+                    this.Select(selectionStartBeforeKey, selectionLengthBeforeKey);
+                }
 
             }
 

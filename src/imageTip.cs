@@ -181,6 +181,8 @@ namespace ZendeLin
 			cp.Style=WS_POPUP | TTS_ALWAYSTIP | TTS_BALLOON | TTS_NOPREFIX ;
 			cp.Parent = parent.Handle;
 
+			// A window left by an earlier call is destroyed first, so the tip is built again.
+			m_tool.DestroyHandle();
 			m_tool.CreateHandle(cp);
 
 			// Makes the tip topmost without moving, resizing or activating it.

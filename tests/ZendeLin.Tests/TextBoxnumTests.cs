@@ -53,6 +53,17 @@ namespace ZendeLin.Tests
             Assert.Equal("500", box.Text);
         }
 
+        [Theory]
+        [InlineData(IXLETOR_TextBoxnum.writeMode.inte)]
+        [InlineData(IXLETOR_TextBoxnum.writeMode.decl)]
+        public void DigitAfterPastedTextIsTakenWithoutMaximumCheck(IXLETOR_TextBoxnum.writeMode mode)
+        {
+            box.IXLETOR_Model = mode;
+            box.Paste("ab");
+            Assert.Empty(MessageBoxes.Answer(DialogResult.OK, () => Input.Type(box, "5")));
+            Assert.Equal("ab5", box.Text);
+        }
+
         [Fact]
         public void DecimalModeTakesOneSeparatorAfterADigit()
         {
