@@ -16,10 +16,10 @@ namespace ZendeLin
         public enum writeMode { inte = 0, decl };
 
         #region 私有变量
-        private string ay;
-        private IXLETOR_TextBoxnum.writeMode az;
-        private decimal ba;
-        private int bb;
+        private string _toolTipString;
+        private IXLETOR_TextBoxnum.writeMode _model;
+        private decimal _maxNum;
+        private int _minNum;
         #endregion        
         #region 属性
         /// <summary>
@@ -28,8 +28,8 @@ namespace ZendeLin
         [System.ComponentModel.Description("设置提示内容")]
         public string IXLETOR_ToolTipString
         {
-            get { return ay; }
-            set { ay = value; }
+            get { return _toolTipString; }
+            set { _toolTipString = value; }
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace ZendeLin
         [System.ComponentModel.Description("设置是整数还是小数")]
         public IXLETOR_TextBoxnum.writeMode  IXLETOR_Model
         {
-            get { return az; }
-            set { az = value; }
+            get { return _model; }
+            set { _model = value; }
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace ZendeLin
         [System.ComponentModel.Description("设置最大值")]
         public decimal IXLETOR_MaxNum
         {
-            get { return ba; }
-            set { ba = value; }
+            get { return _maxNum; }
+            set { _maxNum = value; }
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace ZendeLin
         [System.ComponentModel.Description("设置最小值")]
         public int IXLETOR_MinMum
         {
-            get { return bb; }
-            set { bb = value; }
+            get { return _minNum; }
+            set { _minNum = value; }
         }
 
         #endregion
