@@ -35,7 +35,6 @@ namespace ZendeLin
             // Both are set so the first paint already shows the default caption.
             this.Text=str_text = "确定";
             ImageList ImageListTemp = new ImageList();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager();
             // A one-image list with ImageIndex 0 places the icon before the text.
             ImageListTemp.Images.Add(Properties.Resources.confirm2);
             this.ImageList = ImageListTemp;

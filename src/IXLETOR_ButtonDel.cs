@@ -40,7 +40,6 @@ namespace ZendeLin
         {
             this.Text = str_text = "删除";
             ImageList ImageListTemp = new ImageList();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager();
             ImageListTemp.Images.Add(Properties.Resources.del);
             this.ImageList = ImageListTemp;
             this.ImageIndex = 0;
