@@ -231,7 +231,7 @@ namespace ZendeLin
         {
           
             ListBox.SelectedObjectCollection lbItem = lst_all.SelectedItems;
-            IEnumerable<string> selectItem = from index in lst_all.SelectedItems.Cast<string>() select index;   
+            IEnumerable<string> selectItem = from item in lst_all.SelectedItems.Cast<string>() select item;   
             if (lbItem.Count >= 0)
             {
                 foreach (Object objTemp in lbItem)
@@ -260,7 +260,7 @@ namespace ZendeLin
         {
             
             ListBox.SelectedObjectCollection lbItem = lst_select.SelectedItems;
-            IEnumerable<string> selectItem = from index in lst_select.SelectedItems.Cast<string>() select index;
+            IEnumerable<string> selectItem = from item in lst_select.SelectedItems.Cast<string>() select item;
             
 
             if (lbItem.Count >= 0)
@@ -287,7 +287,7 @@ namespace ZendeLin
         private void btn_addAll_Click(object sender, EventArgs e)
         {
             ListBox.ObjectCollection lbItem = lst_all.Items;
-            IEnumerable<string> selectItem = from index in lst_all.Items.Cast<string>() select index;
+            IEnumerable<string> selectItem = from item in lst_all.Items.Cast<string>() select item;
             if (lbItem.Count >= 0)
             {
                 foreach (Object objTemp in lbItem)
@@ -314,7 +314,7 @@ namespace ZendeLin
         private void btn_delAll_Click(object sender, EventArgs e)
         {
             ListBox.ObjectCollection lbItem = lst_select.Items;
-            IEnumerable<string> selectItem = from index in lst_select.Items.Cast<string>() select index;
+            IEnumerable<string> selectItem = from item in lst_select.Items.Cast<string>() select item;
 
             if (lbItem.Count >= 0)
             {
