@@ -118,8 +118,8 @@ namespace ZendeLin
                 // from xField.
                 for (int i = 0, s = GroupStr.Length; i < s; i++)
                 {
-                    Series seriesName = new Series();
-                    seriesName.Name = dtb.Columns[GroupStr[i].ToString()].ToString();
+                    Series series = new Series();
+                    series.Name = dtb.Columns[GroupStr[i].ToString()].ToString();
                     string[] xValues = new string[count];
                     double[] yValues = new double[count];
                     
@@ -133,11 +133,11 @@ namespace ZendeLin
                             yValues[j] = Convert.ToDouble(dtb.Rows[j][GroupStr[i].ToString()].ToString());
                         
                     }
-                    seriesName.ToolTip = "#MAX"; //鼠标提示
-                    seriesName.Label = "#VAL";
-                    seriesName.Points.DataBindXY(xValues, yValues);
-                    seriesName.ChartType = SeriesChartType.Line;
-                    this.Series.Add(seriesName);
+                    series.ToolTip = "#MAX"; //鼠标提示
+                    series.Label = "#VAL";
+                    series.Points.DataBindXY(xValues, yValues);
+                    series.ChartType = SeriesChartType.Line;
+                    this.Series.Add(series);
                 }
             }
             catch
