@@ -123,7 +123,7 @@ namespace ZendeLin
             this.Controls.Add(this.panel1);
             this.Name = "IXLETOR_DateTimePicker";
             this.Size = new System.Drawing.Size(185, 21);
-            this.Resize += new System.EventHandler(this.IXLETOR_DateTimerPicker_Resize);
+            this.Resize += new System.EventHandler(this.IXLETOR_DateTimePicker_Resize);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ResumeLayout(false);
@@ -131,7 +131,7 @@ namespace ZendeLin
         }
 
         #endregion
-        private void IXLETOR_DateTimerPicker_Resize(object sender, EventArgs e)
+        private void IXLETOR_DateTimePicker_Resize(object sender, EventArgs e)
         {
             // Pins the control's height to the picker's, so it cannot be stretched taller.
             this.Height= dateTimePicker1.Height;
@@ -153,9 +153,7 @@ namespace ZendeLin
                 {
                     try
                     {
-                        DateTime date;
-                        date = DateTime.Parse(this.textBox1.Text.Trim());
-                        return date;
+                        return DateTime.Parse(this.textBox1.Text.Trim());
                     }
                     catch
                     {
@@ -209,10 +207,8 @@ namespace ZendeLin
             }
             try
             {
-                DateTime date;
-                date = DateTime.Parse(this.textBox1.Text.Trim());
                 //转到日期控件中用于检查输入的日期格式是否规范
-                this.dateTimePicker1.Value = date;
+                this.dateTimePicker1.Value = DateTime.Parse(this.textBox1.Text.Trim());
             }
             catch
             {
