@@ -114,7 +114,7 @@ namespace ZendeLin
             // Key chars 3, 22, 24 and 26 are the control codes for Ctrl+C, Ctrl+V, Ctrl+X and
             // Ctrl+Z; they skip all filtering, so pasted text is only checked on Validating or
             // Leave.
-            if (e.KeyChar == (char)3 || e.KeyChar == (char)22 || e.KeyChar == (char)24 || e.KeyChar == (char)26) //如果是复制(CTRL+C)、粘贴(CTRL+V)、剪切(CTRL+X)或撤销(CTRL+Z)
+            if (e.KeyChar == 3 || e.KeyChar == 22 || e.KeyChar == 24 || e.KeyChar == 26) //如果是复制(CTRL+C)、粘贴(CTRL+V)、剪切(CTRL+X)或撤销(CTRL+Z)
             {
                 base.OnKeyPress(e);
             }
@@ -205,7 +205,7 @@ namespace ZendeLin
                         System.Windows.Forms.MessageBox.Show("超过允许输入的最大值：" + IXLETOR_MaxNum.ToString());
                     }
                 }
-                else if (8 == (int)e.KeyChar)
+                else if (8 == e.KeyChar)
                 {
                     if (this.SelectionLength > 0)
                     {
